@@ -1,0 +1,25 @@
+using System;
+using ProtoBuf;
+using System.Xml.Serialization;
+
+namespace blame_messages
+{
+    /// <summary>
+    /// Reply to a stance change. Its only payload is the error code, which is required and always
+    /// written.
+    /// </summary>
+    [Serializable, ProtoContract(Name=@"ChangeStanceRepl")]
+    public class ChangeStanceRepl : IExtensible
+    {
+        private ErrorCode _error_code;
+        [ProtoMember(1, IsRequired = true, Name=@"error_code", DataFormat = DataFormat.TwosComplement)]
+        public ErrorCode error_code
+        {
+            get { return _error_code; }
+            set { _error_code = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+          => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
