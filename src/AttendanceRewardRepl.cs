@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
-using Network;
 using ProtoBuf;
-using Blame;
 
 namespace blame_messages
 {

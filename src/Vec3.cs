@@ -6,6 +6,16 @@ using System.Xml.Serialization;
 using ProtoBuf;
 
 namespace blame_messages {
+[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Vec3")]
+  public class Vec3 : global::ProtoBuf.IExtensible
+  {
+    public Vec3() {}
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PcAttackReq")]
   public partial class PcAttackReq : global::ProtoBuf.IExtensible
   {

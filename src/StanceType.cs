@@ -1,0 +1,7 @@
+namespace blame_messages
+{
+  [global::ProtoBuf.ProtoContract(Name=@"StanceType")]
+  public enum StanceType
+  {
+  }
+}
