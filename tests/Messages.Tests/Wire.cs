@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using ProtoBuf;
+using Xunit;
 
 namespace Messages.Tests
 {
@@ -16,5 +17,13 @@ namespace Messages.Tests
 
         public static T Read<T>(string hex) =>
             Serializer.Deserialize<T>(new MemoryStream(Convert.FromHexString(hex.Replace(" ", ""))));
+
+        /// <summary>Reads the bytes, checks that writing the message again gives the same bytes, and returns it.</summary>
+        public static T ReadAndRewrite<T>(string hex)
+        {
+            var message = Read<T>(hex);
+            Assert.Equal(hex, Hex(message));
+            return message;
+        }
     }
 }
