@@ -33,38 +33,22 @@ namespace blame_messages {
 		/// </summary>
 		[ProtoMember(2, IsRequired = false, Name="trial_gauge", DataFormat=DataFormat.TwosComplement)]
 		public long trial_gauge {
-			get {
-				long? result = _trial_gauge;
-				bool? nullable = result == null;
-				if (nullable.GetValueOrDefault()) {
-					result = 0L;
-				}
-               	return result.Value;
-			}
+			get { return _trial_gauge ?? default(long); }
 			set { _trial_gauge = value; }
 		}
 		[XmlIgnore]
         [Browsable(false)]
         public bool trial_gaugeSpecified {
-			get {
-				var trialGauge = _trial_gauge;
-               	return trialGauge != null;
-			}
+			get { return _trial_gauge != null; }
 			set {
-				var trialGauge = _trial_gauge;
-				bool flag = value;
 				// Enabling presence on an absent field stores 0 and disabling it clears the value.
 				// Setting the current state again does nothing.
-				bool flag2 = flag == (trialGauge == null);
-				bool flag3 = flag2;
-				if (flag3) {
-					bool flag4 = value;
-					if (flag4) {
-						trialGauge = trial_gauge;
+				if (value == (_trial_gauge == null)) {
+					if (value) {
+						_trial_gauge = trial_gauge;
 					} else {
-						trialGauge = null;
+						_trial_gauge = null;
 					}
-					_trial_gauge = trialGauge;
 				}
 			}
 		}

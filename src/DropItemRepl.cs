@@ -60,7 +60,7 @@ namespace blame_messages
 			}
 			set
 			{
-				this._is_boss = new bool?(value);
+				this._is_boss = value;
 			}
 		}
 		[System.Xml.Serialization.XmlIgnore]
@@ -75,8 +75,7 @@ namespace blame_messages
 			{
 				// Only a change of state acts; turning it on keeps the stored value, or false if
 				// none was set.
-				bool flag = value == (this._is_boss == null);
-				if (flag)
+				if (value == (this._is_boss == null))
 				{
 					this._is_boss = (value ? new bool?(this.is_boss) : null);
 				}

@@ -29,34 +29,23 @@ namespace blame_messages {
 		/// </summary>
 		[ProtoMember(2, IsRequired = false, Name="is_gauge_use", DataFormat=DataFormat.Default)]
 		public bool is_gauge_use {
-			get {
-				bool? result = _is_gauge_use;
-				bool flag = result != null;
-				return flag && result.GetValueOrDefault();
-			}
+			get { return _is_gauge_use ?? default(bool); }
 			set { _is_gauge_use = value; }
 		}
 		
 		[XmlIgnore]
         [Browsable(false)]
         public bool is_gauge_useSpecified {
-			get {
-				bool? isGaugeUse = _is_gauge_use;
-               	return isGaugeUse != null;
-			}
+			get { return _is_gauge_use != null; }
 			set {
-				bool flag = value;
-				bool? isGaugeUse = _is_gauge_use;
 				// Only a change of presence acts. Enabling presence stores false, and disabling it
 				// drops any value.
-				if (flag == (isGaugeUse == null)) {
-					bool flag2 = value;
-					if (flag2) {
-						isGaugeUse = is_gauge_use;
+				if (value == (_is_gauge_use == null)) {
+					if (value) {
+						_is_gauge_use = is_gauge_use;
 					} else {
-						isGaugeUse = null;
+						_is_gauge_use = null;
 					}
-					_is_gauge_use = isGaugeUse;
 				}
 			}
 		}
@@ -66,38 +55,22 @@ namespace blame_messages {
 		/// </summary>
 		[ProtoMember(3, IsRequired = false, Name="remain_gauge", DataFormat=DataFormat.TwosComplement)]
 		public long remain_gauge {
-			get {
-				long? result = _remain_gauge;
-				bool? nullable = result == null;
-				if (nullable.GetValueOrDefault()) {
-					result = 0L;
-				}
-               	return result.Value;
-			}
+			get { return _remain_gauge ?? default(long); }
 			set { _remain_gauge = value; }
 		}
 		[XmlIgnore]
         [Browsable(false)]
         public bool remain_gaugeSpecified {
-			get {
-				long? remainGauge = _remain_gauge;
-               	return remainGauge != null;
-			}
+			get { return _remain_gauge != null; }
 			set {
-				var remainGauge = _remain_gauge;
-				bool flag = value;
 				// Enabling presence on an absent field stores 0 and disabling it clears the value.
 				// Setting the current state again changes nothing.
-				bool flag2 = flag == (remainGauge == null);
-				bool flag3 = flag2;
-				if (flag3) {
-					bool flag4 = value;
-					if (flag4) {
-						remainGauge = remain_gauge;
+				if (value == (_remain_gauge == null)) {
+					if (value) {
+						_remain_gauge = remain_gauge;
 					} else {
-						remainGauge = null;
+						_remain_gauge = null;
 					}
-					_remain_gauge = remainGauge;
 				}
 			}
 		}

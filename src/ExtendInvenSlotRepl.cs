@@ -30,37 +30,23 @@ namespace blame_messages {
 		/// </summary>
 		[ProtoMember(4, IsRequired = false, Name="remain_cash", DataFormat=DataFormat.TwosComplement)]
 		public long remain_cash {
-			get {
-				var result = _remain_cash;
-				bool? nullable = result == null;
-				if (nullable.GetValueOrDefault()) {
-					result = 0L;
-				}
-               	return result.Value;
-			}
+			get { return _remain_cash ?? default(long); }
 			set { _remain_cash = value; }
 		}
 		
 		[XmlIgnore]
         [Browsable(false)]
         public bool remain_cashSpecified {
-			get {
-				long? remainCash = _remain_cash;
-               	return remainCash != null;
-			}
+			get { return _remain_cash != null; }
 			set {
-				bool flag = value;
-				long? remainCash = _remain_cash;
 				// Only a change of presence does anything. Turning presence on over null stores
 				// the getter's 0, and turning it off clears the stored value.
-				if (flag == (remainCash == null)) {
-					bool flag2 = value;
-					if (flag2) {
-						remainCash = remain_cash;
+				if (value == (_remain_cash == null)) {
+					if (value) {
+						_remain_cash = remain_cash;
 					} else {
-						remainCash = null;
+						_remain_cash = null;
 					}
-					_remain_cash = remainCash;
 				}
 			}
 		}
@@ -83,35 +69,21 @@ namespace blame_messages {
 		/// </summary>
 		[ProtoMember(3, IsRequired = false, Name="extended_count", DataFormat=DataFormat.TwosComplement)]
 		public long extended_count {
-			get {
-				var result = _extended_count;
-				bool? nullable = result == null;
-				if (nullable.GetValueOrDefault()) {
-					result = 0L;
-				}
-               	return result.Value;
-			}
+			get { return _extended_count ?? default(long); }
 			set { _extended_count = value; }
 		}
 		
 		[XmlIgnore]
         [Browsable(false)]
         public bool extended_countSpecified {
-			get {
-				var extendedCount = _extended_count;
-               	return extendedCount != null;
-			}
+			get { return _extended_count != null; }
 			set {
-				bool flag = value;
-				var extendedCount = _extended_count;
-				if (flag == (extendedCount == null)) {
-					bool flag2 = value;
-					if (flag2) {
-						extendedCount = extended_count;
+				if (value == (_extended_count == null)) {
+					if (value) {
+						_extended_count = extended_count;
 					} else {
-						extendedCount = null;
+						_extended_count = null;
 					}
-					_extended_count = extendedCount;
 				}
 			}
 		}
@@ -130,35 +102,21 @@ namespace blame_messages {
 		/// </summary>
 		[ProtoMember(2, IsRequired = false, Name="extended_slot_count", DataFormat=DataFormat.TwosComplement)]
 		public long extended_slot_count {
-			get {
-				var result = _extended_slot_count;
-				bool? nullable = result == null;
-				if (nullable.GetValueOrDefault()) {
-					result = 0L;
-				}
-               	return result.Value;
-			}
+			get { return _extended_slot_count ?? default(long); }
 			set { _extended_slot_count = value; }
 		}
 		
 		[XmlIgnore]
         [Browsable(false)]
         public bool extended_slot_countSpecified {
-			get {
-				var extendedSlotCount = _extended_slot_count;
-               	return extendedSlotCount != null;
-			}
+			get { return _extended_slot_count != null; }
 			set {
-				bool flag = value;
-				var extendedSlotCount = _extended_slot_count;
-				if (flag == (extendedSlotCount == null)) {
-					bool flag2 = value;
-					if (flag2) {
-						extendedSlotCount = extended_slot_count;
+				if (value == (_extended_slot_count == null)) {
+					if (value) {
+						_extended_slot_count = extended_slot_count;
 					} else {
-						extendedSlotCount = null;
+						_extended_slot_count = null;
 					}
-					_extended_slot_count = extendedSlotCount;
 				}
 			}
 		}

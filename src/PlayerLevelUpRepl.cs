@@ -43,20 +43,11 @@ namespace blame_messages
 		{
 			get
 			{
-				long result;
-				if (this._level == null)
-				{
-					result = 0L;
-				}
-				else
-				{
-					result = this._level.Value;
-				}
-				return result;
+				return this._level ?? default(long);
 			}
 			set
 			{
-				this._level = new long?(value);
+				this._level = value;
 			}
 		}
 		[System.Xml.Serialization.XmlIgnore]
@@ -71,8 +62,7 @@ namespace blame_messages
 			{
 				// Acts only when the requested state differs from the current one; setting true
 				// keeps the current value (0 if unset), setting false clears it.
-				bool flag = value == (this._level == null);
-				if (flag)
+				if (value == (this._level == null))
 				{
 					this._level = (value ? new long?(this.level) : null);
 				}
@@ -83,20 +73,11 @@ namespace blame_messages
 		{
 			get
 			{
-				long result;
-				if (this._exp == null)
-				{
-					result = 0L;
-				}
-				else
-				{
-					result = this._exp.Value;
-				}
-				return result;
+				return this._exp ?? default(long);
 			}
 			set
 			{
-				this._exp = new long?(value);
+				this._exp = value;
 			}
 		}
 		[System.Xml.Serialization.XmlIgnore]
@@ -109,8 +90,7 @@ namespace blame_messages
 			}
 			set
 			{
-				bool flag = value == (this._exp == null);
-				if (flag)
+				if (value == (this._exp == null))
 				{
 					this._exp = (value ? new long?(this.exp) : null);
 				}
@@ -121,20 +101,11 @@ namespace blame_messages
 		{
 			get
 			{
-				long result;
-				if (this._my_skill_point == null)
-				{
-					result = 0L;
-				}
-				else
-				{
-					result = this._my_skill_point.Value;
-				}
-				return result;
+				return this._my_skill_point ?? default(long);
 			}
 			set
 			{
-				this._my_skill_point = new long?(value);
+				this._my_skill_point = value;
 			}
 		}
 		[System.Xml.Serialization.XmlIgnore]
@@ -147,8 +118,7 @@ namespace blame_messages
 			}
 			set
 			{
-				bool flag = value == (this._my_skill_point == null);
-				if (flag)
+				if (value == (this._my_skill_point == null))
 				{
 					this._my_skill_point = (value ? new long?(this.my_skill_point) : null);
 				}

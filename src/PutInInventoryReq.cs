@@ -46,8 +46,7 @@ namespace blame_messages
 			}
 		}
 		/// <summary>
-		/// A double with TwosComplement format may be rejected by protobuf-net at runtime, so check
-		/// this before relying on it.
+		/// protobuf-net ignores TwosComplement on a double and writes it as eight fixed bytes.
 		/// </summary>
 		[ProtoMember(3, IsRequired = true, Name = "total_gold", DataFormat = DataFormat.TwosComplement)]
 		public double total_gold

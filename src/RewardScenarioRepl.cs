@@ -31,14 +31,7 @@ namespace blame_messages {
 		/// </summary>
 		[ProtoMember(2, IsRequired = false, Name="reward_scenario_id", DataFormat=DataFormat.TwosComplement)]
 		public long reward_scenario_id {
-			get {
-				var result = _reward_scenario_id;
-				bool? nullable = result == null;
-				if (nullable.GetValueOrDefault()) {
-					result = 0L;
-				}
-               	return result.Value;
-			}
+			get { return _reward_scenario_id ?? default(long); }
 			set { _reward_scenario_id = value; }
 		}
 		
@@ -61,23 +54,16 @@ namespace blame_messages {
 		[XmlIgnore]
         [Browsable(false)]
         public bool reward_scenario_idSpecified {
-			get {
-				long? rewardScenarioId = _reward_scenario_id;
-               	return rewardScenarioId != null;
-			}
+			get { return _reward_scenario_id != null; }
 			set {
-				bool flag = value;
-				long? rewardScenarioId = _reward_scenario_id;
 				// Acts only when presence flips. Enabling presence stores 0 and disabling it
 				// clears the id.
-				if (flag == (rewardScenarioId == null)) {
-					bool flag2 = value;
-					if (flag2) {
-						rewardScenarioId = reward_scenario_id;
+				if (value == (_reward_scenario_id == null)) {
+					if (value) {
+						_reward_scenario_id = reward_scenario_id;
 					} else {
-						rewardScenarioId = null;
+						_reward_scenario_id = null;
 					}
-					_reward_scenario_id = rewardScenarioId;
 				}
 			}
 		}
